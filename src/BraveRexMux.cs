@@ -1,0 +1,64 @@
+using System.Diagnostics;
+using System.Windows.Forms;
+using System.Globalization;
+using System.Resources;
+
+
+namespace BravaVan
+{
+	public class BraveRexMux
+	{
+		private static int jobID;
+		private static bool isMuxing = false;
+		public static bool IsMuxing
+		{
+			get{return isMuxing;}
+		}
+		public static int JobID
+		{
+			get{return jobID;}
+			set {jobID = value;}
+		}
+		private static ResourceManager LocRM = new ResourceManager("BravaVan.WinFormStrings", typeof(BraveRexMux).Assembly );
+		
+		public static void Mux()
+		{
+			isMuxing = true;
+			CultureInfo myCI = new CultureInfo(Config.Culture);
+			
+			// jobID is a position in the Rows collection, not a key; it must be set in range
+			// before Mux runs.
+			DS_MuxJobs.tbl_MuxJobsRow jobrow = (DS_MuxJobs.tbl_MuxJobsRow)MuxJobs.DataTables.tbl_MuxJobs.Rows[jobID];
+			string IniGuiCli = jobrow.Params;
+
+			string EncodeExe = Config.BraveRexMuxerLocation+"\\BraveRexMux.exe";
+
+			Process pContent = new Process();
+			pContent.StartInfo.FileName = EncodeExe;
+			pContent.StartInfo.Arguments = IniGuiCli;
+			pContent.StartInfo.UseShellExecute = true;
+			pContent.StartInfo.RedirectStandardOutput = false;
+			pContent.Start();
+			// Blocks the calling thread until the muxer exits.
+			pContent.WaitForExit();
+			int _exitCode= pContent.ExitCode;
+			pContent.Dispose();
+			if(_exitCode == 0)
+			{
+				jobrow.MuxState = LocRM.GetString("MuxState3", myCI);
+			}
+			else
+			{
+				// Builds a two-digit key, so exit code 3 gives "MuxError03". A code without a
+				// matching resource string adds nothing after the colon.
+				string myErrString =string.Format("MuxError{0:00}",_exitCode);
+				myErrString = LocRM.GetString("MuxState4", myCI) + ": " + LocRM.GetString(myErrString, myCI);
+				jobrow.MuxState = myErrString;
+			}
+			jobrow.IsMuxed = true;
+			MuxJobs.DataTables.tbl_MuxJobs.AcceptChanges();
+			MuxJobs.Update();
+			isMuxing = false;
+		}
+	}
+}
