@@ -738,8 +738,8 @@ namespace BravaVan
 			OpenFileDialog.CheckFileExists = true;
 			OpenFileDialog.CheckPathExists = true;
 			OpenFileDialog.Multiselect = false;
-			if (Config.VideoPath != null) {
-				OpenFileDialog.InitialDirectory = Config.VideoPath;
+			if (Config.XmlPath != null) {
+				OpenFileDialog.InitialDirectory = Config.XmlPath;
 			}
 			OpenFileDialog.Title = LocRM.GetString("SelectXml");
 			OpenFileDialog.Filter = LocRM.GetString("SelectXmlFilter");
