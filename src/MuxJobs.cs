@@ -489,6 +489,15 @@ public class MuxJobs: System.ComponentModel.Component
 	public static void ClearCurrentVideoFiles()
 	{
 		DS_MuxJobs.tbl_VideoFilesRow[] rows = (DS_MuxJobs.tbl_VideoFilesRow[]) (dS_MuxJobs1.tbl_VideoFiles.Select("JobID = "+currentJobNumber));
+		// The join list dialog drops empty rows, so a job left without files gets its first row back.
+		if (rows.Length == 0)
+		{
+			DS_MuxJobs.tbl_VideoFilesRow vidRow = dS_MuxJobs1.tbl_VideoFiles.Newtbl_VideoFilesRow();
+			vidRow.JobID = currentJobNumber;
+			vidRow.VidFileID = 1;
+			dS_MuxJobs1.tbl_VideoFiles.Addtbl_VideoFilesRow(vidRow);
+			rows = new DS_MuxJobs.tbl_VideoFilesRow[] { vidRow };
+		}
 
 		// Only the first row is kept so VidRow(job,1) still resolves; its language and country are
 		// reset to fixed values rather than the UI culture.

@@ -3,6 +3,7 @@ using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -20,6 +21,7 @@ namespace BravaVan.Tests
 			string root = Path.Combine(Path.GetTempPath(), "bravavan-test-" + Guid.NewGuid().ToString("N"));
 			Directory.CreateDirectory(root);
 			Environment.SetEnvironmentVariable("XDG_CONFIG_HOME", root);
+			if (timer != null) timer.Dispose();
 			Thread.CurrentThread.CurrentUICulture = new CultureInfo(culture);
 			Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
 			Config.Initialize();
@@ -40,6 +42,56 @@ namespace BravaVan.Tests
 			string path = Path.Combine(dir, name);
 			File.WriteAllText(path, name);
 			return path;
+		}
+
+		private static System.Windows.Forms.Timer timer;
+
+		/// <summary>
+		/// Answers the modal dialogs that the next call opens, the way a user would: the file dialog
+		/// gets the given names typed in and Open pressed, a message box is read and closed.
+		/// </summary>
+		public static System.Collections.Generic.List<string> AnswerDialogs(params string[] files)
+		{
+			System.Collections.Generic.List<string> messages = new System.Collections.Generic.List<string>();
+			if (timer != null) timer.Dispose();
+			timer = new System.Windows.Forms.Timer();
+			timer.Interval = 100;
+			timer.Tick += delegate
+			{
+				foreach (Form form in Application.OpenForms)
+				{
+					string kind = form.GetType().Name;
+					if (kind.Contains("MessageBox"))
+					{
+						messages.Add(form.Text);
+						form.DialogResult = DialogResult.OK;
+						form.Close();
+						return;
+					}
+					if (form.GetType().Assembly != typeof(TestEnv).Assembly && form.GetType().Assembly != typeof(Config).Assembly)
+					{
+						Control name = Find(form, c => c is ComboBox && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown);
+						Control open = Find(form, c => c is Button && c.Text.Replace("&", "") == "Open");
+						if (name == null || open == null) continue;
+						name.Text = files.Length == 1 ? files[0] : "\"" + string.Join("\" \"", files) + "\"";
+						((Button)open).PerformClick();
+						return;
+					}
+				}
+			};
+			timer.Start();
+			return messages;
+		}
+
+		private static Control Find(Control parent, Predicate<Control> match)
+		{
+			foreach (Control child in parent.Controls)
+			{
+				if (match(child)) return child;
+				Control found = Find(child, match);
+				if (found != null) return found;
+			}
+			return null;
 		}
 
 		public static object Field(object owner, string name)
