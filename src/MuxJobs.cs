@@ -381,8 +381,6 @@ public class MuxJobs: System.ComponentModel.Component
 		if (rows==0)
 		{	return rows;	}
 
-		// New job numbers are this value plus one, so with rows ending in JobID 7 the next job is
-		// 8 even if lower numbers are free.
 		return Convert.ToInt32(dS_MuxJobs1.tbl_MuxJobs.Rows[rows-1]["JobID"]);
 	}
 	/// <summary>
@@ -395,8 +393,14 @@ public class MuxJobs: System.ComponentModel.Component
 		string defaultCountry =langCulture.Split('-')[1];
  
 		// The job number must be computed before any row is added, since the rows below all carry
-		// it as their JobID.
-		currentJobNumber = LastJobNumber()+1;
+		// it as their JobID. It follows the largest JobID in any table: a moved job can leave a
+		// smaller number in the last row, and a dropped job leaves its file rows behind.
+		currentJobNumber = 1;
+		foreach (DataTable table in dS_MuxJobs1.Tables)
+		{
+			object maxJobID = table.Compute("Max(JobID)", "");
+			if (maxJobID != DBNull.Value) currentJobNumber = Math.Max(currentJobNumber, (int)maxJobID + 1);
+		}
 
 		DS_MuxJobs.tbl_MuxJobsRow muxJobRow = dS_MuxJobs1.tbl_MuxJobs.Newtbl_MuxJobsRow();
 		muxJobRow.JobID = currentJobNumber;

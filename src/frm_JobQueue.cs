@@ -833,7 +833,9 @@ namespace BravaVan
 		private void timer1_Elapsed(object sender, System.Timers.ElapsedEventArgs e)
 		{
 			// The timer polls once a second, and a new job starts only when none is running, so
-			// jobs run one at a time in row order.
+			// jobs run one at a time in row order. The grid is redrawn here, on the form's thread,
+			// since the muxer thread writes the states.
+			dataGrid1.Invalidate();
 			if (BraveRexMux.IsMuxing == false)
 				DoNextMux();
 		}
