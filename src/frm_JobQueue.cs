@@ -40,6 +40,8 @@ namespace BravaVan
 		ResourceManager LocRM = new ResourceManager("BravaVan.WinFormStrings", typeof(BravaVan.frm_SelectAudioTracks).Assembly);
 		private string btnStartText = "4", btnStopText = "<";
 		private frm_Main openingForm = null;
+		// When true, Closing skips the quit confirmation.
+		private bool ClosedByApp = false;
 
 		#region Public Properties
 		public frm_Main OpeningForm 
@@ -592,6 +594,9 @@ namespace BravaVan
 
 		private void frm_JobQueue_Closing(object sender, System.ComponentModel.CancelEventArgs e)
 		{
+			// Application.Exit raises Closing again on every open form, this one too.
+			if (ClosedByApp)
+				return;
 			// Ask the user to confirm quitting the application
 			String messageText = LocRM.GetString("QuitAppConfirmMsg");
 			String messageTitle = LocRM.GetString("QuitAppConfirmHead");
@@ -601,7 +606,10 @@ namespace BravaVan
 			if (dlvResult != DialogResult.OK)
 				e.Cancel = true;
 			else
+			{
+				ClosedByApp = true;
 				Application.Exit();
+			}
 		}
 
 		private void btn_Quit_Click(object sender, System.EventArgs e)

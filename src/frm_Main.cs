@@ -817,6 +817,8 @@ namespace BravaVan
 					e.Cancel = true;
 				}
 				else {
+					// Application.Exit raises Closing again on every open form, this one too.
+					ClosedByApp = true;
 					Application.Exit();
 				}
 			}

@@ -606,6 +606,7 @@ namespace BravaVan
 				else
 				{
 					// This ends the whole application, not just this dialog.
+					ClosedByApp = true;
 					Application.Exit();
 				}
 			}		

@@ -26,15 +26,27 @@ namespace BravaVan.Tests
 			Thread.CurrentThread.CurrentCulture = new CultureInfo(culture);
 			Config.Initialize();
 			Config.Culture = culture;
-			Config.OutputPath = root;
-			Config.TempPath = root;
-			Config.BraveRexMuxerLocation = root;
-			File.WriteAllText(Path.Combine(root, "BraveRexMux.exe"), "");
+			string dir = Path.Combine(root, "BravaVan");
+			Config.OutputPath = dir;
+			Config.TempPath = dir;
+			Config.BraveRexMuxerLocation = dir;
+			File.WriteAllText(Path.Combine(dir, "BraveRexMux.exe"), "");
 			Config.WriteConfig();
 			AppData.InitAppData();
 			MuxJobs.CurrentJobNumber = 0;
 			MuxJobs.InitMuxJobs();
-			return Path.Combine(root, "BravaVan");
+			return dir;
+		}
+
+		/// <summary>
+		/// Points the settings at the muxer stand-in that the test project builds.
+		/// </summary>
+		public static void UseMuxerStandIn()
+		{
+			string dir = AppDomain.CurrentDomain.BaseDirectory;
+			while (!Directory.Exists(Path.Combine(dir, "stubs")))
+				dir = Path.GetDirectoryName(dir.TrimEnd('/'));
+			Config.BraveRexMuxerLocation = Path.Combine(dir, "stubs/BraveRexMux/bin");
 		}
 
 		public static string NewFile(string dir, string name)
