@@ -64,6 +64,21 @@ namespace BravaVan.Tests
 			Assert.Equal("-v " + Q("cut1.avi") + " -j " + Q("cut2.avi") + " -o " + Out("cut1"), MuxJobs.Job(videoOnly).Params);
 			Assert.Equal(Path.Combine(dir, "project.xml"), MuxJobs.Job(xml).FileIn);
 			Assert.Equal(dir + "\\old.mux.braverex", MuxJobs.Job(remux).FileOut);
+
+			// The stand-in takes each of these command lines and lists the inputs it was given.
+			TestEnv.UseMuxerStandIn();
+			for (int row = 0; row < MuxJobs.DataTables.tbl_MuxJobs.Rows.Count; row++)
+			{
+				BraveRexMux.JobID = row;
+				BraveRexMux.Mux();
+				Assert.Equal("done", ((DS_MuxJobs.tbl_MuxJobsRow)MuxJobs.DataTables.tbl_MuxJobs.Rows[row]).MuxState);
+			}
+			Assert.Equal(new string[] { "-r " + Path.Combine(dir, "part1.avi"), "-j " + Path.Combine(dir, "part2.avi"), "-j " + Path.Combine(dir, "part3.avi") },
+				File.ReadAllLines(Path.Combine(dir, "part1.mux.braverex")));
+			Assert.Equal(new string[] { "-m", "-v (Video -en-US;MO) " + Path.Combine(dir, "menu.mpg") },
+				File.ReadAllLines(Path.Combine(dir, "menu.mux.braverex")));
+			Assert.Equal(new string[] { "-x " + Path.Combine(dir, "project.xml"), "-t " + dir },
+				File.ReadAllLines(Path.Combine(dir, "project.mux.braverex")));
 		}
 
 		[Fact]
