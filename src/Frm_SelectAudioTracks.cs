@@ -478,6 +478,8 @@ namespace BravaVan
                         rows[x].Track = 1;
                 }
 
+                // Redraws the file names, which Mono's grid does not repaint on its own.
+                dataGrid1.Invalidate();
                 // More files than empty slots: the extra files are dropped and only this warning
                 // is shown.
                 if (fileNames.Length + startRow > 8)

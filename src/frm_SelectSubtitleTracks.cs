@@ -470,6 +470,8 @@ namespace BravaVan
 					}
 					
 				}
+				// Redraws the file names, which Mono's grid does not repaint on its own.
+				dataGrid1.Invalidate();
 				// A warning appears when more files were picked than there are empty rows, and the
 				// extra files are not added. For example, 5 files with startIndex 5 gives 10 > 8.
 				if (Files.Length + startIndex > 8)
