@@ -1003,6 +1003,11 @@ namespace BravaVan
 			this.Hide();
 			using(frm_Options OptionsDialog = new frm_Options()) {
 				OptionsDialog.ShowDialog();
+				// A quit confirmed on the Options page has closed this form. Under Mono the dialog's own
+				// loop takes the quit request of Application.Exit, so the program ends here.
+				if (this.IsDisposed) {
+					Environment.Exit(0);
+				}
 				switch(OptionsDialog.ReturnValue) {
 					case 0:
 						this.Show();
