@@ -88,7 +88,7 @@ namespace BravaVan
         }
 
         [DebuggerStepThrough]
-        public class tbl_MuxJobsDataTable : DataTable, System.Collections.IEnumerable
+        public class tbl_MuxJobsDataTable : DataTable
         {
             private DataColumn columnJobID;
 
@@ -184,11 +184,6 @@ namespace BravaVan
             public tbl_MuxJobsRow FindByJobID(int JobID)
             {
                 return ((tbl_MuxJobsRow) base.Rows.Find(new object[] { JobID }));
-            }
-
-            public System.Collections.IEnumerator GetEnumerator()
-            {
-                return base.Rows.GetEnumerator();
             }
 
             /// <summary>
@@ -426,7 +421,7 @@ namespace BravaVan
         }
 
         [DebuggerStepThrough]
-        public class tbl_VideoFilesDataTable : DataTable, System.Collections.IEnumerable
+        public class tbl_VideoFilesDataTable : DataTable
         {
             private DataColumn columnJobID;
 
@@ -512,11 +507,6 @@ namespace BravaVan
             public tbl_VideoFilesRow FindByJobIDVidFileID(int JobID, int VidFileID)
             {
                 return ((tbl_VideoFilesRow) base.Rows.Find(new object[] { JobID, VidFileID }));
-            }
-
-            public System.Collections.IEnumerator GetEnumerator()
-            {
-                return base.Rows.GetEnumerator();
             }
 
             /// <summary>
@@ -721,7 +711,7 @@ namespace BravaVan
         }
 
         [DebuggerStepThrough]
-        public class tbl_AudioFilesDataTable : DataTable, System.Collections.IEnumerable
+        public class tbl_AudioFilesDataTable : DataTable
         {
             private DataColumn columnJobID;
 
@@ -827,11 +817,6 @@ namespace BravaVan
             public tbl_AudioFilesRow FindByJobIDAudioFileID(int JobID, int AudioFileID)
             {
                 return ((tbl_AudioFilesRow) base.Rows.Find(new object[] { JobID, AudioFileID }));
-            }
-
-            public System.Collections.IEnumerator GetEnumerator()
-            {
-                return base.Rows.GetEnumerator();
             }
 
             /// <summary>
@@ -1095,7 +1080,7 @@ namespace BravaVan
         }
 
         [DebuggerStepThrough]
-        public class tbl_SubFilesDataTable : DataTable, System.Collections.IEnumerable
+        public class tbl_SubFilesDataTable : DataTable
         {
             private DataColumn columnJobID;
 
@@ -1191,11 +1176,6 @@ namespace BravaVan
             public tbl_SubFilesRow FindByJobIDSubFileID(int JobID, int SubFileID)
             {
                 return ((tbl_SubFilesRow) base.Rows.Find(new object[] { JobID, SubFileID }));
-            }
-
-            public System.Collections.IEnumerator GetEnumerator()
-            {
-                return base.Rows.GetEnumerator();
             }
 
             /// <summary>
@@ -1432,7 +1412,7 @@ namespace BravaVan
         }
 
         [DebuggerStepThrough]
-        public class tbl_XmlFilesDataTable : DataTable, System.Collections.IEnumerable
+        public class tbl_XmlFilesDataTable : DataTable
         {
             private DataColumn columnJobID;
 
@@ -1488,11 +1468,6 @@ namespace BravaVan
             public tbl_XmlFilesRow FindByJobIDXmlFileID(int JobID, int XmlFileID)
             {
                 return ((tbl_XmlFilesRow) base.Rows.Find(new object[] { JobID, XmlFileID }));
-            }
-
-            public System.Collections.IEnumerator GetEnumerator()
-            {
-                return base.Rows.GetEnumerator();
             }
 
             /// <summary>

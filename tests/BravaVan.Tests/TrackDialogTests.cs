@@ -15,6 +15,18 @@ namespace BravaVan.Tests
 			return files;
 		}
 
+		/// <summary>
+		/// Opens the audio dialog and adds the files through its Add button's code.
+		/// </summary>
+		private static frm_SelectAudioTracks AudioDialogWith(params string[] files)
+		{
+			frm_SelectAudioTracks dialog = new frm_SelectAudioTracks();
+			dialog.Show();
+			TestEnv.AnswerDialogs(files);
+			TestEnv.Call(dialog, "GetAudioFiles");
+			return dialog;
+		}
+
 		[Fact]
 		public void AudioDialogFillsTheEmptySlotsInOrderAndWarnsPastEight()
 		{
@@ -44,11 +56,8 @@ namespace BravaVan.Tests
 			string dir = TestEnv.Start();
 			string[] files = Files(dir, "a", 3);
 			int job = MuxJobs.CurrentJobNumber;
-			using (frm_SelectAudioTracks dialog = new frm_SelectAudioTracks())
+			using (frm_SelectAudioTracks dialog = AudioDialogWith(files))
 			{
-				dialog.Show();
-				TestEnv.AnswerDialogs(files);
-				TestEnv.Call(dialog, "GetAudioFiles");
 				DataGrid grid = (DataGrid)TestEnv.Field(dialog, "dataGrid1");
 				grid.CurrentRowIndex = 0;
 				TestEnv.Call(dialog, "btn_Delete_Click", null, null);
@@ -134,11 +143,8 @@ namespace BravaVan.Tests
 			string dir = TestEnv.Start();
 			string[] files = Files(dir, "a", 1);
 			int job = MuxJobs.CurrentJobNumber;
-			using (frm_SelectAudioTracks dialog = new frm_SelectAudioTracks())
+			using (frm_SelectAudioTracks dialog = AudioDialogWith(files))
 			{
-				dialog.Show();
-				TestEnv.AnswerDialogs(files);
-				TestEnv.Call(dialog, "GetAudioFiles");
 				DataGrid grid = (DataGrid)TestEnv.Field(dialog, "dataGrid1");
 				DataGridComboBoxColumn language = (DataGridComboBoxColumn)grid.TableStyles[0].GridColumnStyles["LanguageCode"];
 				Assert.Equal("English", language.DisplayText("en"));
@@ -161,11 +167,8 @@ namespace BravaVan.Tests
 			string dir = TestEnv.Start();
 			int job = MuxJobs.CurrentJobNumber;
 			MuxJobs.VidRow(job, 1).VideoFileName = TestEnv.NewFile(dir, "movie.avi");
-			using (frm_SelectAudioTracks dialog = new frm_SelectAudioTracks())
+			using (frm_SelectAudioTracks dialog = AudioDialogWith(TestEnv.NewFile(dir, "sound.avi")))
 			{
-				dialog.Show();
-				TestEnv.AnswerDialogs(TestEnv.NewFile(dir, "sound.avi"));
-				TestEnv.Call(dialog, "GetAudioFiles");
 			}
 			MuxJobs.AudRow(job, 1).AudioDelay = -120;
 			MuxJobs.AudRow(job, 1).Track = 2;
