@@ -7,6 +7,7 @@ using System.ComponentModel;
 using System.Windows.Forms;
 using System.Resources;
 using System.Threading;
+using System.Globalization;
 
 using BravaVan;
 
@@ -632,7 +633,7 @@ namespace BravaVan
 			// Grid row indexes are used directly as table row indexes. This holds only while the
 			// view stays unsorted, which AllowSorting = false ensures.
 			int selectedRow = dataGrid1.CurrentRowIndex;
-			if(selectedRow != -1)
+			if(selectedRow != -1 && selectedRow < dataView1.Count)
 			{
 				MuxJobs.DataTables.tbl_MuxJobs.Rows[selectedRow].Delete();
 				// AcceptChanges removes the deleted row, so Rows.Count drops by one. For example,
@@ -676,7 +677,7 @@ namespace BravaVan
 		{
 			int selectedRow = dataGrid1.CurrentRowIndex;
 
-			if (selectedRow != -1)
+			if (selectedRow != -1 && selectedRow < dataView1.Count)
 			{
 				// Column 0 is the hidden JobID column.
 				int key = Convert.ToInt32(dataGrid1[selectedRow,0]);
@@ -739,7 +740,7 @@ namespace BravaVan
 			{
 				timer1.Stop();
 				btn_StartStop.Text = btnStartText;
-				lbl_StartStop.Text  = LocRM.GetString("StartMuxingText");
+				lbl_StartStop.Text  = LocRM.GetString("StartMuxingText", new CultureInfo(Config.Culture));
 				MuxJobs.DataTables.AcceptChanges();
 				MuxJobs.Update();
 				lbl_MuxMessage.Visible = false;
@@ -747,7 +748,7 @@ namespace BravaVan
 			}
 
 			DS_MuxJobs.tbl_MuxJobsRow currentRow = (DS_MuxJobs.tbl_MuxJobsRow)MuxJobs.DataTables.tbl_MuxJobs.Rows[nextMuxJob];
-			currentRow.MuxState = LocRM.GetString("MuxState2");
+			currentRow.MuxState = LocRM.GetString("MuxState2", new CultureInfo(Config.Culture));
 			MuxJobs.DataTables.AcceptChanges();
 
 			BraveRexMux.JobID = NextMuxJob();

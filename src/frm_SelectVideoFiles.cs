@@ -488,7 +488,7 @@ namespace BravaVan
 		private void btn_Delete_Click(object sender, System.EventArgs e)
 		{   
 			//Wenn es Einträge gibt
-			if (dataGrid1.CurrentRowIndex != -1)
+			if (dataGrid1.CurrentRowIndex != -1 && dataGrid1.CurrentRowIndex < dataView1.Count)
 			{
 				int currRow = dataGrid1.CurrentRowIndex;
 				// Assumes grid row r holds VidFileID r+1, so the first match is the selected

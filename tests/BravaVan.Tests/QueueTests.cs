@@ -1,5 +1,7 @@
 using System;
+using System.Globalization;
 using System.IO;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -128,6 +130,51 @@ namespace BravaVan.Tests
 				Assert.Equal("4", startStop.Text);
 				Assert.False(BraveRexMux.IsMuxing);
 				Assert.Equal("waiting", MuxJobs.Job(next).MuxState);
+				queue.Hide();
+			}
+		}
+
+		[Fact]
+		public void DeleteAndEditOnAnEmptyListDoNothing()
+		{
+			TestEnv.Start();
+			int job = MuxJobs.CurrentJobNumber;
+			using (frm_SelectVideoFiles dialog = new frm_SelectVideoFiles())
+			{
+				dialog.Show();
+				TestEnv.Call(dialog, "btn_Delete_Click", null, null);
+				Assert.Empty(MuxJobs.DataTables.tbl_VideoFiles.Select("JobID = " + job));
+			}
+			using (frm_Main main = new frm_Main())
+			using (frm_JobQueue queue = Queue(main))
+			{
+				TestEnv.Call(queue, "btn_Delete_Click", null, null);
+				TestEnv.Call(queue, "btn_Edit_Click", null, null);
+				Assert.Equal(0, MuxJobs.DataTables.tbl_MuxJobs.Rows.Count);
+				Assert.Equal(job, MuxJobs.CurrentJobNumber);
+				queue.Hide();
+			}
+		}
+
+		[Fact]
+		public void QueueTextsFollowTheChosenLanguageOnTheTimerThread()
+		{
+			dir = TestEnv.Start("de-DE");
+			int job = WithVideo("movie.avi");
+			MuxJobs.CreateParams();
+			using (frm_Main main = new frm_Main())
+			using (frm_JobQueue queue = Queue(main))
+			{
+				TestEnv.UseMuxerStandIn();
+				Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+				TestEnv.Call(queue, "btn_StartStop_Click", null, null);
+				TestEnv.Call(queue, "btn_StartStop_Click", null, null);
+				TestEnv.Call(queue, "DoNextMux");
+				Assert.Equal("Muxen starten", ((Label)TestEnv.Field(queue, "lbl_StartStop")).Text);
+				TestEnv.Call(queue, "DoNextMux");
+				Assert.Equal("läuft", MuxJobs.Job(job).MuxState);
+				// The mux thread must end before the next test resets the tables.
+				while (MuxJobs.Job(job).MuxState == "läuft" || BraveRexMux.IsMuxing) Application.DoEvents();
 				queue.Hide();
 			}
 		}
