@@ -86,6 +86,7 @@ namespace BravaVan
 			Stream XMLStream = assembly.GetManifestResourceStream("BravaVan.XMLDATA.AppData.xml");
 			XmlDocument XMLDataDoc = new XmlDocument();
 			XMLDataDoc.Load(XMLStream);
+			XMLStream.Close();
 			XMLDataDoc.PreserveWhitespace = true;
 			XMLDataDoc.Save(AppDataFilePath);
 		}

@@ -128,8 +128,14 @@ namespace BravaVan
 			if(File.Exists(configFilepath))
 			{
 				FileStream myFileStream = new FileStream(configFilepath, FileMode.Open);
-				cf = (ConfigStruct) s.Deserialize(myFileStream);
-				myFileStream.Close();
+				try
+				{
+					cf = (ConfigStruct) s.Deserialize(myFileStream);
+				}
+				finally
+				{
+					myFileStream.Close();
+				}
 			}
 			else
 			{

@@ -446,10 +446,11 @@ namespace BravaVan
                 //get audio language and country
                 //split returned string
                 string currentCulture = System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
-                // Needs a culture name with a region part. For example, "de-DE" gives "de" and
-                // "DE", which become the default language and country of each new entry.
-                string audioLanguage = currentCulture.Split('-')[0];
-                string audioCountry = currentCulture.Split('-')[1];
+                // For example, "de-DE" gives "de" and "DE", which become the default language and
+                // country of each new entry. A culture without a region part leaves the country empty.
+                string[] cultureParts = currentCulture.Split('-');
+                string audioLanguage = cultureParts[0];
+                string audioCountry = cultureParts.Length > 1 ? cultureParts[1] : "";
 
                 fileNames = OpenFileDialog.FileNames;
                 // The folder of the first picked file is saved so the next dialog opens there.
@@ -471,7 +472,7 @@ namespace BravaVan
                     rows[x].AudioTypeCode = "02";
                     rows[x].CountryCode = audioCountry;
                     rows[x].LanguageCode = audioLanguage;
-                    string temp = Path.GetExtension(fileNames[x]);
+                    string temp = Path.GetExtension(fileNames[x]).ToLower();
                     // Only these extensions get a default source track of 1. Other files keep
                     // whatever Track the slot already held.
                     if (temp == ".avi" || temp == ".braverex")
@@ -498,12 +499,12 @@ namespace BravaVan
 
         private void frm_SelectTracks_Closed(object sender, System.EventArgs e)
         {
-            this.ShowMainForm();
+            MuxJobs.Update();
         }
 
         /// <summary>
-        /// Every way of leaving the dialog goes through here, so the job data is always saved on
-        /// close.
+        /// OK saves the job data here, and the Closed handler saves it again on every way of
+        /// leaving the dialog.
         /// </summary>
         private void ShowMainForm()
         {

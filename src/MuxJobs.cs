@@ -132,9 +132,8 @@ public class MuxJobs: System.ComponentModel.Component
 				{
 					audTrackNumber = 0;
 					audDelay = 0;
-					fileExt = Path.GetExtension(ad.AudioFileName);
+					fileExt = Path.GetExtension(ad.AudioFileName).ToLower();
 
-					// The extension test is case sensitive, so ".AVI" gets no track number.
 					if (fileExt==".avi" || fileExt==".braverex")
 					{
 						// The word-bounded pattern accepts only 1 through 8, so a track of 0, 9 or
@@ -188,7 +187,7 @@ public class MuxJobs: System.ComponentModel.Component
 				if (File.Exists(sd.SubFileName) )
 				{
 					subTrackNumber = 0;
-					fileExt = Path.GetExtension(sd.SubFileName);
+					fileExt = Path.GetExtension(sd.SubFileName).ToLower();
 
 					if (fileExt==".braverex")
 					{
@@ -216,10 +215,11 @@ public class MuxJobs: System.ComponentModel.Component
 	public static void InitMuxJobs()
 	{
 		string langCulture = Thread.CurrentThread.CurrentUICulture.Name;
-		// The UI culture name must contain a hyphen, as in "de-DE"; a neutral culture such as "de"
-		// or the invariant culture (empty name) makes index 1 throw here.
-		string defaultLang =langCulture.Split('-')[0];
-		string defaultCountry =langCulture.Split('-')[1];
+		// A neutral culture such as "de" or the invariant culture (empty name) has no region part
+		// and leaves the country empty.
+		string[] cultureParts = langCulture.Split('-');
+		string defaultLang =cultureParts[0];
+		string defaultCountry =cultureParts.Length > 1 ? cultureParts[1] : "";
 		jobFilePathName = Config.JobFilePathName;
 
 		dS_MuxJobs1 = new DS_MuxJobs();
@@ -389,8 +389,9 @@ public class MuxJobs: System.ComponentModel.Component
 	public static void CreateNewMuxJob()
 	{
 		string langCulture = Thread.CurrentThread.CurrentUICulture.Name;
-		string defaultLang =langCulture.Split('-')[0];
-		string defaultCountry =langCulture.Split('-')[1];
+		string[] cultureParts = langCulture.Split('-');
+		string defaultLang =cultureParts[0];
+		string defaultCountry =cultureParts.Length > 1 ? cultureParts[1] : "";
  
 		// The job number must be computed before any row is added, since the rows below all carry
 		// it as their JobID. It follows the largest JobID in any table: a moved job can leave a

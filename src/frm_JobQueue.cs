@@ -714,7 +714,8 @@ namespace BravaVan
 
 					// Display preferences form.
 					frm_Preferences frmPrefs = new frm_Preferences();
-					frmPrefs.ShowDialog();					
+					frmPrefs.ShowDialog();
+					frmPrefs.Dispose();
 					// Nothing starts after the preferences dialog closes. The user has to click
 					// start again, which repeats the check.
 					return;

@@ -701,6 +701,7 @@ namespace BravaVan
 					// re-read from the job tables.
 					frm_SelectVideoFiles SelectJoinFileDialog = new frm_SelectVideoFiles();
 					SelectJoinFileDialog.ShowDialog();
+					SelectJoinFileDialog.Dispose();
 					this.DataBindVTrack();
 					break;
 			}
@@ -787,6 +788,7 @@ namespace BravaVan
 				MessageBox.Show(this, msg, title, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				frm_Preferences PrefDialog = new frm_Preferences();
 				PrefDialog.ShowDialog();
+				PrefDialog.Dispose();
 			}
 		}
 
@@ -796,6 +798,7 @@ namespace BravaVan
 		{
 			frm_SelectAudioTracks SelectAudioTracksDialog = new frm_SelectAudioTracks();
 			SelectAudioTracksDialog.ShowDialog();
+			SelectAudioTracksDialog.Dispose();
 			this.DataBindTracks();
 		}
 
@@ -829,6 +832,7 @@ namespace BravaVan
 		{
 			frm_SelectSubtitleTracks SelectSubtitleTracksDialog = new frm_SelectSubtitleTracks();
 			SelectSubtitleTracksDialog.ShowDialog();
+			SelectSubtitleTracksDialog.Dispose();
 			this.DataBindTracks();
 		}
 
@@ -966,6 +970,7 @@ namespace BravaVan
 
 			this.Hide();
 			PrefDialog.ShowDialog();
+			PrefDialog.Dispose();
 			// The form is relabelled only when the dialog replaced the thread's culture object.
 			// localize reads strings for the current UI culture.
 			if (prevCulture != Thread.CurrentThread.CurrentCulture) {
@@ -1117,6 +1122,9 @@ namespace BravaVan
 			tBox_AudTrack.Text = "";
 			tBox_SubTrack.Text = "";
 			tBox_VidTrack.Text = "";
+			// With the video gone, audio and subtitle selection waits for a new video file.
+			btn_SelectAudio.Enabled = false;
+			btn_SelectSubtitles.Enabled = false;
 		}
 
 		private void ApplyXmlMode()

@@ -519,6 +519,7 @@ namespace BravaVan
 
 			// This will shown preferences as dialog box
 			frmPref.ShowDialog();
+			frmPref.Dispose();
 
 			// CultureInfo has no == overload, so this compares references. Any new culture object
 			// set by preferences triggers a relabel, even one with the same name.

@@ -615,8 +615,8 @@ namespace BravaVan
                 tbox_TmpDir.Text = Path.GetTempPath();
             }
 
-            // If Config.Culture has no LngID row, nothing is selected, and the later
-            // SelectedValue.ToString() calls need a selection.
+            // If Config.Culture has no LngID row, nothing is selected; saving then keeps the stored
+            // culture and the change button does nothing.
             cmb_Language.SelectedValue = Config.Culture;
 
             // When no location is stored, the box keeps its designer text.
@@ -641,7 +641,8 @@ namespace BravaVan
             Config.TempPath = tbox_TmpDir.Text;
             Config.BraveRexMuxerLocation = tbox_BraveRexMuxDir.Text;
             // The chosen language is saved even when it was never applied with the change button.
-            Config.Culture = cmb_Language.SelectedValue.ToString();
+            if (cmb_Language.SelectedValue != null)
+                Config.Culture = cmb_Language.SelectedValue.ToString();
             Config.WriteConfig();
             Close();
         }
@@ -730,7 +731,7 @@ namespace BravaVan
             // The check uses CurrentCulture, while the resources follow CurrentUICulture; both are
             // set together below.
             string old_culture = Thread.CurrentThread.CurrentCulture.Name;
-            if (old_culture != cmb_Language.SelectedValue.ToString())
+            if (cmb_Language.SelectedValue != null && old_culture != cmb_Language.SelectedValue.ToString())
             {
                 System.Globalization.CultureInfo new_CultureInfo = new CultureInfo(cmb_Language.SelectedValue.ToString());
                 Thread.CurrentThread.CurrentCulture = new_CultureInfo;

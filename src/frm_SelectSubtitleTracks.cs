@@ -432,9 +432,11 @@ namespace BravaVan
 			if (owner == System.Windows.Forms.DialogResult.OK) 
 			{
 				string culture = System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
-				// A culture such as "de-AT" gives country "AT" and language "de".
-				string tmpCountryCode = culture.Split('-')[1];
-				string tmpLanguageCode = culture.Split('-')[0];
+				// A culture such as "de-AT" gives country "AT" and language "de"; one without a
+				// region part leaves the country empty.
+				string[] cultureParts = culture.Split('-');
+				string tmpCountryCode = cultureParts.Length > 1 ? cultureParts[1] : "";
+				string tmpLanguageCode = cultureParts[0];
 
 				Files = OpenFileDialog.FileNames;
 				// The folder of the first picked file becomes the start folder for the next file
@@ -461,7 +463,7 @@ namespace BravaVan
 					appendRows[i].SubtitleTypeCode = "02";
 					appendRows[i].CountryCode = tmpCountryCode;
 					appendRows[i].LanguageCode = tmpLanguageCode;
-					string fileExtension = System.IO.Path.GetExtension(Files[i]);
+					string fileExtension = System.IO.Path.GetExtension(Files[i]).ToLower();
 					// Only .braverex files get a source track, and other rows keep their previous
 					// Track value.
 					if (fileExtension == ".braverex")
@@ -491,8 +493,8 @@ namespace BravaVan
 
 		private void frm_SelectTracks_Closed(object sender, System.EventArgs e)
 		{
-			// Closing the window by any means also saves the job through ShowMainForm.
-			ShowMainForm();
+			// Closing the window by any means also saves the job.
+			MuxJobs.Update();
 
 		}
 

@@ -478,7 +478,7 @@ namespace BravaVan
 		/// </summary>
 		private void frm_SelectVideoFiles_Closed(object sender, System.EventArgs e)
 		{
-			this.ShowMainForm();
+			MuxJobs.Update();
 		}
 		private void ShowMainForm()
 		{
@@ -524,7 +524,7 @@ namespace BravaVan
 			int from = dataGrid1.CurrentRowIndex;
 			int to = from + direction;
 			// The target row must exist and hold a file name.
-			if (to >= 0 && to <= dataView1.Table.Rows.Count-1 && dataGrid1[to,0].ToString() != "")
+			if (to >= 0 && to <= dataView1.Count-1 && dataGrid1[to,0].ToString() != "")
 			{
 				// Only the cell values of the shown columns are swapped, so each VidFileID stays
 				// with its position and the numbering remains 1..n.

@@ -25,5 +25,19 @@ namespace BravaVan.Tests
 				Assert.Equal("Auftragsliste", queue.Text);
 			}
 		}
+
+		[Fact]
+		public void PreferencesKeepAStoredLanguageThatTheListLacks()
+		{
+			TestEnv.Start("de-CH");
+			using (frm_Preferences preferences = new frm_Preferences())
+			{
+				preferences.Show();
+				TestEnv.Call(preferences, "btn_ChangeLanguage_Click", null, null);
+				TestEnv.Call(preferences, "btn_OK_Click", null, null);
+			}
+			Config.Initialize();
+			Assert.Equal("de-CH", Config.Culture);
+		}
 	}
 }

@@ -107,7 +107,7 @@ namespace BravaVan.Tests
 			string line = MuxJobs.Job(job).Params;
 			// 0 and 12 are no track numbers: .avi and .braverex sources fall back to track 1.
 			Assert.Contains(" -a (Audio -en-GB;02) #1 " + Q("a.avi"), line);
-			Assert.Contains(" -a (Audio -en-GB;02) o40 " + Q("b.AVI"), line);
+			Assert.Contains(" -a (Audio -en-GB;02) #3 o40 " + Q("b.AVI"), line);
 			Assert.Contains(" -a (Audio -en-GB;02) #1 o-5 " + Q("c.braverex"), line);
 			Assert.Contains(" -a (Audio -en-GB;02) " + Q("d.ac3"), line);
 			Assert.DoesNotContain("missing.ac3", line);

@@ -80,6 +80,28 @@ namespace BravaVan.Tests
 		}
 
 		[Fact]
+		public void ACultureWithoutARegionGivesNewTracksItsLanguageAndNoCountry()
+		{
+			string dir = TestEnv.Start("de");
+			int job = MuxJobs.CurrentJobNumber;
+			Assert.Equal("de", MuxJobs.VidRow(job, 1).LanguageCode);
+			Assert.Equal("", MuxJobs.VidRow(job, 1).CountryCountry);
+			using (frm_SelectAudioTracks dialog = AudioDialogWith(TestEnv.NewFile(dir, "a.mp2")))
+			{
+			}
+			using (frm_SelectSubtitleTracks dialog = new frm_SelectSubtitleTracks())
+			{
+				dialog.Show();
+				TestEnv.AnswerDialogs(TestEnv.NewFile(dir, "s.srt"));
+				TestEnv.Call(dialog, "GetSubtitleFiles");
+			}
+			Assert.Equal("de", MuxJobs.AudRow(job, 1).LanguageCode);
+			Assert.Equal("", MuxJobs.AudRow(job, 1).CountryCode);
+			Assert.Equal("de", MuxJobs.SubRow(job, 1).LanguageCode);
+			Assert.Equal("", MuxJobs.SubRow(job, 1).CountryCode);
+		}
+
+		[Fact]
 		public void SubtitleDialogAddsFilesAndDeletesWithRenumbering()
 		{
 			string dir = TestEnv.Start("fr-FR");
