@@ -29,20 +29,20 @@ namespace BravaVan
 			// jobID is a position in the Rows collection, not a key; it must be set in range
 			// before Mux runs.
 			DS_MuxJobs.tbl_MuxJobsRow jobrow = (DS_MuxJobs.tbl_MuxJobsRow)MuxJobs.DataTables.tbl_MuxJobs.Rows[jobID];
-			string IniGuiCli = jobrow.Params;
+			string muxParams = jobrow.Params;
 
-			string EncodeExe = Config.BraveRexMuxerLocation+"\\BraveRexMux.exe";
+			string muxerExe = Config.BraveRexMuxerLocation+"\\BraveRexMux.exe";
 
-			Process pContent = new Process();
-			pContent.StartInfo.FileName = EncodeExe;
-			pContent.StartInfo.Arguments = IniGuiCli;
-			pContent.StartInfo.UseShellExecute = true;
-			pContent.StartInfo.RedirectStandardOutput = false;
-			pContent.Start();
+			Process muxProcess = new Process();
+			muxProcess.StartInfo.FileName = muxerExe;
+			muxProcess.StartInfo.Arguments = muxParams;
+			muxProcess.StartInfo.UseShellExecute = true;
+			muxProcess.StartInfo.RedirectStandardOutput = false;
+			muxProcess.Start();
 			// Blocks the calling thread until the muxer exits.
-			pContent.WaitForExit();
-			int _exitCode= pContent.ExitCode;
-			pContent.Dispose();
+			muxProcess.WaitForExit();
+			int _exitCode= muxProcess.ExitCode;
+			muxProcess.Dispose();
 			if(_exitCode == 0)
 			{
 				jobrow.MuxState = LocRM.GetString("MuxState3", myCI);

@@ -609,9 +609,9 @@ public class MuxJobs: System.ComponentModel.Component
 	{
 		// The loop runs backwards because deleting a row while counting up would skip the row
 		// after it.
-		for (int jBase=dS_MuxJobs1.tbl_MuxJobs.Rows.Count-1; jBase>=0; jBase--)
+		for (int jobIndex=dS_MuxJobs1.tbl_MuxJobs.Rows.Count-1; jobIndex>=0; jobIndex--)
 		{
-			DS_MuxJobs.tbl_MuxJobsRow jr = (DS_MuxJobs.tbl_MuxJobsRow) dS_MuxJobs1.tbl_MuxJobs.Rows[jBase];
+			DS_MuxJobs.tbl_MuxJobsRow jr = (DS_MuxJobs.tbl_MuxJobsRow) dS_MuxJobs1.tbl_MuxJobs.Rows[jobIndex];
 			int jobNumber = jr.JobID;
 			// A job is kept when it has either a first video file or an XML file name, regardless
 			// of its mode.

@@ -497,38 +497,38 @@ namespace BravaVan
 
 		private void AddGridColumns()
 		{
-			DataGridTextBoxColumn dgtb_Primary = new DataGridTextBoxColumn();
-			dgtb_Primary.HeaderText = "";
-			dgtb_Primary.MappingName = "JobID";
-			dgtb_Primary.NullText = "";
-			dgtb_Primary.ReadOnly = true;
+			DataGridTextBoxColumn dgtb_JobID = new DataGridTextBoxColumn();
+			dgtb_JobID.HeaderText = "";
+			dgtb_JobID.MappingName = "JobID";
+			dgtb_JobID.NullText = "";
+			dgtb_JobID.ReadOnly = true;
 			// Width 0 hides the JobID, but btn_Edit_Click still reads it as grid column 0.
-			dgtb_Primary.Width = 0;
+			dgtb_JobID.Width = 0;
 
 
-			DataGridTextBoxColumn dgtb_DbLink = new DataGridTextBoxColumn();
-			dgtb_DbLink.HeaderText = LocRM.GetString("colFileIn.HeaderText");
-			dgtb_DbLink.MappingName = "FileIn";
-			dgtb_DbLink.NullText = "";
-			dgtb_DbLink.TextBox.BackColor = Color.White;
-			dgtb_DbLink.ReadOnly = true;
-			dgtb_DbLink.Width = 270;
+			DataGridTextBoxColumn dgtb_FileIn = new DataGridTextBoxColumn();
+			dgtb_FileIn.HeaderText = LocRM.GetString("colFileIn.HeaderText");
+			dgtb_FileIn.MappingName = "FileIn";
+			dgtb_FileIn.NullText = "";
+			dgtb_FileIn.TextBox.BackColor = Color.White;
+			dgtb_FileIn.ReadOnly = true;
+			dgtb_FileIn.Width = 270;
 
-			DataGridTextBoxColumn dgtb_FirstName = new DataGridTextBoxColumn();
-			dgtb_FirstName.HeaderText = LocRM.GetString("colFileOut.HeaderText");
-			dgtb_FirstName.MappingName = "FileOut";
-			dgtb_FirstName.NullText = "";
-			dgtb_FirstName.TextBox.BackColor = Color.White;
-			dgtb_FirstName.ReadOnly = true;
-			dgtb_FirstName.Width = 270;
+			DataGridTextBoxColumn dgtb_FileOut = new DataGridTextBoxColumn();
+			dgtb_FileOut.HeaderText = LocRM.GetString("colFileOut.HeaderText");
+			dgtb_FileOut.MappingName = "FileOut";
+			dgtb_FileOut.NullText = "";
+			dgtb_FileOut.TextBox.BackColor = Color.White;
+			dgtb_FileOut.ReadOnly = true;
+			dgtb_FileOut.Width = 270;
 
-			DataGridTextBoxColumn dgtb_LastName = new DataGridTextBoxColumn();
-			dgtb_LastName.HeaderText = LocRM.GetString("colMuxState.HeaderText");
-			dgtb_LastName.MappingName = "MuxState";
-			dgtb_LastName.NullText = "";
-			dgtb_LastName.TextBox.BackColor = Color.White;
-			dgtb_LastName.ReadOnly = true;
-			dgtb_LastName.Width = 80;
+			DataGridTextBoxColumn dgtb_MuxState = new DataGridTextBoxColumn();
+			dgtb_MuxState.HeaderText = LocRM.GetString("colMuxState.HeaderText");
+			dgtb_MuxState.MappingName = "MuxState";
+			dgtb_MuxState.NullText = "";
+			dgtb_MuxState.TextBox.BackColor = Color.White;
+			dgtb_MuxState.ReadOnly = true;
+			dgtb_MuxState.Width = 80;
 
 
 			DataGridTableStyle dgStyle = new DataGridTableStyle();
@@ -544,7 +544,7 @@ namespace BravaVan
 			dgStyle.AllowSorting = false;
 			dgStyle.SelectionForeColor = Color.Black;
 
-			dgStyle.GridColumnStyles.AddRange(new DataGridColumnStyle[] {	dgtb_Primary, dgtb_DbLink, dgtb_FirstName, dgtb_LastName});
+			dgStyle.GridColumnStyles.AddRange(new DataGridColumnStyle[] {	dgtb_JobID, dgtb_FileIn, dgtb_FileOut, dgtb_MuxState});
 			dataGrid1.TableStyles.Add(dgStyle);
 
 
@@ -569,26 +569,26 @@ namespace BravaVan
 			DataGrid grid = (DataGrid)sender;
 			DataGrid.HitTestInfo hitTest = grid.HitTest(e.X, e.Y);
 
-			DataGridTextBoxColumn dgtb_DbLink = (DataGridTextBoxColumn)dataGrid1.TableStyles[0].GridColumnStyles[0];
+			DataGridTextBoxColumn dgtb_Column = (DataGridTextBoxColumn)dataGrid1.TableStyles[0].GridColumnStyles[0];
 			// hitTest.Row is -1 outside the rows, and -1 % 2 is -1, so such clicks take the
 			// odd-row colour.
 			if(hitTest.Row % 2 != 0)
 			{
 				dataGrid1.TableStyles[0].SelectionBackColor = Color.LightGray;
-				dgtb_DbLink.TextBox.BackColor = Color.LightGray;
+				dgtb_Column.TextBox.BackColor = Color.LightGray;
 			}
 			else
 			{
 				dataGrid1.TableStyles[0].SelectionBackColor = Color.White;
-				dgtb_DbLink.TextBox.BackColor = Color.White;
+				dgtb_Column.TextBox.BackColor = Color.White;
 			}
-			dgtb_DbLink.TextBox.ForeColor = Color.Black;
+			dgtb_Column.TextBox.ForeColor = Color.Black;
 
 			// Columns 1 to 3 are the visible ones; column 0 is the zero-width JobID.
 			if(hitTest.Column >= 1  && hitTest.Column <= 3)
 			{
-				dgtb_DbLink = (DataGridTextBoxColumn)dataGrid1.TableStyles[0].GridColumnStyles[hitTest.Column];
-				dgtb_DbLink.TextBox.ForeColor = Color.Black;
+				dgtb_Column = (DataGridTextBoxColumn)dataGrid1.TableStyles[0].GridColumnStyles[hitTest.Column];
+				dgtb_Column.TextBox.ForeColor = Color.Black;
 
 			}
 		}

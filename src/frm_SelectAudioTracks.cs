@@ -356,13 +356,13 @@ namespace BravaVan
         private void AddGridColumns()
         {
 
-            DataGridTextBoxColumn aboutColumn = new DataGridTextBoxColumn();
-            aboutColumn.HeaderText = LocRM.GetString("colFilename.HeaderText");
-            aboutColumn.MappingName = "AudioFileName";
-            aboutColumn.NullText = "";
-            aboutColumn.TextBox.BackColor = Color.White;
-            aboutColumn.ReadOnly = true;
-            aboutColumn.Width = 185;
+            DataGridTextBoxColumn fileNameColumn = new DataGridTextBoxColumn();
+            fileNameColumn.HeaderText = LocRM.GetString("colFilename.HeaderText");
+            fileNameColumn.MappingName = "AudioFileName";
+            fileNameColumn.NullText = "";
+            fileNameColumn.TextBox.BackColor = Color.White;
+            fileNameColumn.ReadOnly = true;
+            fileNameColumn.Width = 185;
 
             DataGridComboBoxColumn typeColumn = new DataGridComboBoxColumn("colAudioType",
                 AppData.DataTables.tbl_AudioTypes, "AudioType", "AudioTypeCode", dataGrid1);
@@ -412,7 +412,7 @@ namespace BravaVan
             tableStyle.SelectionForeColor = Color.Black;
 
             //add columns to table
-            tableStyle.GridColumnStyles.AddRange(new DataGridColumnStyle[]{ aboutColumn,
+            tableStyle.GridColumnStyles.AddRange(new DataGridColumnStyle[]{ fileNameColumn,
                 typeColumn, languageColumn, countryColumn, delayColumn, trackColumn});
 
             dataGrid1.TableStyles.Add(tableStyle);
@@ -472,10 +472,10 @@ namespace BravaVan
                     rows[x].AudioTypeCode = "02";
                     rows[x].CountryCode = audioCountry;
                     rows[x].LanguageCode = audioLanguage;
-                    string temp = Path.GetExtension(fileNames[x]).ToLower();
+                    string fileExt = Path.GetExtension(fileNames[x]).ToLower();
                     // Only these extensions get a default source track of 1. Other files keep
                     // whatever Track the slot already held.
-                    if (temp == ".avi" || temp == ".braverex")
+                    if (fileExt == ".avi" || fileExt == ".braverex")
                         rows[x].Track = 1;
                 }
 

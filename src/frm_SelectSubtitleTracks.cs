@@ -428,8 +428,8 @@ namespace BravaVan
 			}
 			OpenFileDialog.Title = LocRM.GetString("SelectSubtitle");
 			OpenFileDialog.Filter = LocRM.GetString("SelectSubtitleFilter");
-			System.Windows.Forms.DialogResult owner = this.OpenFileDialog.ShowDialog();
-			if (owner == System.Windows.Forms.DialogResult.OK) 
+			System.Windows.Forms.DialogResult result = this.OpenFileDialog.ShowDialog();
+			if (result == System.Windows.Forms.DialogResult.OK) 
 			{
 				string culture = System.Threading.Thread.CurrentThread.CurrentUICulture.Name;
 				// A culture such as "de-AT" gives country "AT" and language "de"; one without a
@@ -451,11 +451,11 @@ namespace BravaVan
 					tbl_SubFiles.Select(string.Format("JobID = {0} AND SubFileName = ''", 
 					MuxJobs.CurrentJobNumber));
 				
-				int dtTracks = appendRows.Length;
+				int emptyRows = appendRows.Length;
 				// startIndex counts the filled slots out of eight, so the loop fills at most
-				// dtTracks empty rows. With 3 empty rows, startIndex is 5 and only the first 3
+				// emptyRows empty rows. With 3 empty rows, startIndex is 5 and only the first 3
 				// selected files are used.
-				int startIndex = 8 - dtTracks;
+				int startIndex = 8 - emptyRows;
 			
 				for (int i = 0; i + startIndex< 8 && i < Files.Length; i++)
 				{
@@ -599,7 +599,7 @@ namespace BravaVan
 		{
 			System.Windows.Forms.DataGrid myGrid = (System.Windows.Forms.DataGrid)sender;
 			System.Windows.Forms.DataGrid.HitTestInfo myHitInfo = myGrid.HitTest(e.X,e.Y);
-			System.Windows.Forms.DataGridTextBoxColumn tbl = (System.Windows.Forms.DataGridTextBoxColumn)dataGrid1.TableStyles[0].GridColumnStyles[0];
+			System.Windows.Forms.DataGridTextBoxColumn fileNameColumn = (System.Windows.Forms.DataGridTextBoxColumn)dataGrid1.TableStyles[0].GridColumnStyles[0];
 			
 			
 			// The selection color is matched to the row's background, with even rows white and odd
@@ -607,19 +607,19 @@ namespace BravaVan
 			if(myHitInfo.Row %2 != 0)
 			{
 				dataGrid1.TableStyles[0].SelectionBackColor = System.Drawing.Color.LightGray;
-				tbl.TextBox.BackColor = System.Drawing.Color.LightGray;
+				fileNameColumn.TextBox.BackColor = System.Drawing.Color.LightGray;
 			}
 			else
 			{
 				dataGrid1.TableStyles[0].SelectionBackColor = System.Drawing.Color.White;
-				tbl.TextBox.BackColor = System.Drawing.Color.White;
+				fileNameColumn.TextBox.BackColor = System.Drawing.Color.White;
 			}
-			tbl.TextBox.ForeColor = System.Drawing.Color.Black;
+			fileNameColumn.TextBox.ForeColor = System.Drawing.Color.Black;
 			
 			if (myHitInfo.Column < 1 && myHitInfo.Column > 3)
 			{
-				tbl = (System.Windows.Forms.DataGridTextBoxColumn)dataGrid1.TableStyles[0].GridColumnStyles[myHitInfo.Column];
-				tbl.TextBox.ForeColor = System.Drawing.Color.Black;
+				fileNameColumn = (System.Windows.Forms.DataGridTextBoxColumn)dataGrid1.TableStyles[0].GridColumnStyles[myHitInfo.Column];
+				fileNameColumn.TextBox.ForeColor = System.Drawing.Color.Black;
 			}
 		}
 	}

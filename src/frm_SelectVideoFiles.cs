@@ -549,21 +549,21 @@ namespace BravaVan
 			DataGrid.HitTestInfo myHitTest;
 			myHitTest = dg.HitTest(e.X,e.Y);
 		
-			DataGridTextBoxColumn tmpStyle = (DataGridTextBoxColumn) dataGrid1.TableStyles[0].GridColumnStyles[0];
+			DataGridTextBoxColumn fileNameColumn = (DataGridTextBoxColumn) dataGrid1.TableStyles[0].GridColumnStyles[0];
 
 			// The selection color follows row parity so the clicked row keeps its band color. A
 			// click outside any row gives Row -1, and -1 % 2 is -1, so it takes the else branch.
 			if (myHitTest.Row % 2 == 0)
 			{
 				dataGrid1.TableStyles[0].SelectionBackColor = Color.White;
-				tmpStyle.TextBox.BackColor = Color.White;
+				fileNameColumn.TextBox.BackColor = Color.White;
 			}
 			else
 			{
 				dataGrid1.TableStyles[0].SelectionBackColor = Color.LightGray;
-				tmpStyle.TextBox.BackColor = Color.LightGray;
+				fileNameColumn.TextBox.BackColor = Color.LightGray;
 			}
-			tmpStyle.TextBox.ForeColor = Color.Black;
+			fileNameColumn.TextBox.ForeColor = Color.Black;
 		}
 	}
 }
