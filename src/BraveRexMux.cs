@@ -41,9 +41,9 @@ namespace BravaVan
 			muxProcess.Start();
 			// Blocks the calling thread until the muxer exits.
 			muxProcess.WaitForExit();
-			int _exitCode= muxProcess.ExitCode;
+			int exitCode= muxProcess.ExitCode;
 			muxProcess.Dispose();
-			if(_exitCode == 0)
+			if(exitCode == 0)
 			{
 				jobrow.MuxState = LocRM.GetString("MuxState3", myCI);
 			}
@@ -51,7 +51,7 @@ namespace BravaVan
 			{
 				// Builds a two-digit key, so exit code 3 gives "MuxError03". A code without a
 				// matching resource string adds nothing after the colon.
-				string myErrString =string.Format("MuxError{0:00}",_exitCode);
+				string myErrString =string.Format("MuxError{0:00}",exitCode);
 				myErrString = LocRM.GetString("MuxState4", myCI) + ": " + LocRM.GetString(myErrString, myCI);
 				jobrow.MuxState = myErrString;
 			}

@@ -152,7 +152,7 @@ namespace BravaVan
 			XmlSerializer s = new XmlSerializer(typeof(ConfigStruct));
 			// Passing false overwrites the whole file rather than appending to it.
 			TextWriter w = new StreamWriter(configFilepath, false);
-			s.Serialize(w,(ConfigStruct) cf);
+			s.Serialize(w,cf);
 			w.Close();
 		}
 		//*****************************************************************

@@ -274,7 +274,7 @@ public class MuxJobs: System.ComponentModel.Component
 	{
 		// MuxMode must be set; a job row missing for this number makes Job return null and this
 		// line throws.
-		int mode = (int) Job(jobNumber).MuxMode;
+		int mode = Job(jobNumber).MuxMode;
 		bool jobComplete=false;
 		switch (mode)
 		{
@@ -321,13 +321,9 @@ public class MuxJobs: System.ComponentModel.Component
 	/// <returns>bool</returns>
 	public static bool VideoExists(int jobNumber)
 	{
-		bool videoexists = false;
-
 		DS_MuxJobs.tbl_VideoFilesRow vr = VidRow(jobNumber,1);
 
-		videoexists = (vr!=null && vr.IsVideoFileNameNull()==false && vr.VideoFileName!="");
-
-		return (videoexists);
+		return (vr!=null && vr.IsVideoFileNameNull()==false && vr.VideoFileName!="");
 	}
 	/// <summary>
 	/// First AudioFile is valid
@@ -336,12 +332,9 @@ public class MuxJobs: System.ComponentModel.Component
 	/// <returns>bool</returns>
 	public static bool AudioExists(int jobNumber)
 	{
-		bool audioexists = false;
-
 		DS_MuxJobs.tbl_AudioFilesRow ar = AudRow(jobNumber,1);
 
-		audioexists = (ar!=null && ar.IsAudioFileNameNull()==false && ar.AudioFileName!="");
-		return (audioexists);
+		return (ar!=null && ar.IsAudioFileNameNull()==false && ar.AudioFileName!="");
 	}
 	/// <summary>
 	/// First SubFile is valid
@@ -350,12 +343,9 @@ public class MuxJobs: System.ComponentModel.Component
 	/// <returns>bool</returns>
 	public static bool SubtitleExists(int jobNumber)
 	{
-		bool subtitleexists = false;
-
 		DS_MuxJobs.tbl_SubFilesRow sr = SubRow(jobNumber,1);
 
-		subtitleexists = (sr!=null && sr.IsSubFileNameNull()==false && sr.SubFileName!="");
-		return (subtitleexists);
+		return (sr!=null && sr.IsSubFileNameNull()==false && sr.SubFileName!="");
 	}
 	/// <summary>
 	/// XmlFile Exists
@@ -364,12 +354,9 @@ public class MuxJobs: System.ComponentModel.Component
 	/// <returns>bool</returns>
 	public static bool XmlExists(int jobNumber)
 	{
-		bool xmlexists = false;
-
 		DS_MuxJobs.tbl_XmlFilesRow xr = XmlRow(jobNumber,1);
 
-		xmlexists = (xr!=null && xr.IsXmlFileNameNull()==false && xr.XmlFileName!="");
-		return (xmlexists);
+		return (xr!=null && xr.IsXmlFileNameNull()==false && xr.XmlFileName!="");
 	}
 	/// <summary>
 	/// Return Job Number of last element of dataset
@@ -548,8 +535,7 @@ public class MuxJobs: System.ComponentModel.Component
 	/// <returns>DS_MuxJobs.tbl_MuxJobsRow</returns>
 	public static DS_MuxJobs.tbl_MuxJobsRow Job(int JobID)
 	{
-		DS_MuxJobs.tbl_MuxJobsRow mr = dS_MuxJobs1.tbl_MuxJobs.FindByJobID(JobID);
-		return mr;
+		return dS_MuxJobs1.tbl_MuxJobs.FindByJobID(JobID);
 	}
 	/// <summary>
 	/// Returns AudioRowObject
@@ -559,8 +545,7 @@ public class MuxJobs: System.ComponentModel.Component
 	/// <returns>DS_MuxJobs.tbl_AudioFilesRow</returns>
 	public static DS_MuxJobs.tbl_AudioFilesRow AudRow(int JobID, int RowNumber)
 	{
-		DS_MuxJobs.tbl_AudioFilesRow ar=dS_MuxJobs1.tbl_AudioFiles.FindByJobIDAudioFileID(JobID,RowNumber);
-		return ar;
+		return dS_MuxJobs1.tbl_AudioFiles.FindByJobIDAudioFileID(JobID,RowNumber);
 	}
 	/// <summary>
 	/// Returns SubRowObject
@@ -570,8 +555,7 @@ public class MuxJobs: System.ComponentModel.Component
 	/// <returns>DS_MuxJobs.tbl_SubFilesRow</returns>
 	public static DS_MuxJobs.tbl_SubFilesRow SubRow(int JobID, int RowNumber)
 	{
-		DS_MuxJobs.tbl_SubFilesRow sr=dS_MuxJobs1.tbl_SubFiles.FindByJobIDSubFileID(JobID,RowNumber);
-		return sr;
+		return dS_MuxJobs1.tbl_SubFiles.FindByJobIDSubFileID(JobID,RowNumber);
 	}
 	/// <summary>
 	/// Returns VideoRowObject
@@ -581,8 +565,7 @@ public class MuxJobs: System.ComponentModel.Component
 	/// <returns>DS_MuxJobs.tbl_VideoFilesRow</returns>
 	public static DS_MuxJobs.tbl_VideoFilesRow VidRow(int JobID, int RowNumber)
 	{
-		DS_MuxJobs.tbl_VideoFilesRow vr=dS_MuxJobs1.tbl_VideoFiles.FindByJobIDVidFileID(JobID,RowNumber);
-		return vr;
+		return dS_MuxJobs1.tbl_VideoFiles.FindByJobIDVidFileID(JobID,RowNumber);
 	}
 	/// <summary>
 	/// Returns XmlRowObject
@@ -592,8 +575,7 @@ public class MuxJobs: System.ComponentModel.Component
 	/// <returns>DS_MuxJobs.tbl_xmlFilesRow</returns>
 	public static DS_MuxJobs.tbl_XmlFilesRow XmlRow(int JobID, int RowNumber)
 	{
-		DS_MuxJobs.tbl_XmlFilesRow xr=dS_MuxJobs1.tbl_XmlFiles.FindByJobIDXmlFileID(JobID,RowNumber);
-		return xr;
+		return dS_MuxJobs1.tbl_XmlFiles.FindByJobIDXmlFileID(JobID,RowNumber);
 	}
 	/// <summary>
 	/// Actualize DataTable XML File

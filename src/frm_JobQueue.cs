@@ -681,7 +681,7 @@ namespace BravaVan
 			{
 				// Column 0 is the hidden JobID column.
 				int key = Convert.ToInt32(dataGrid1[selectedRow,0]);
-				MuxJobs.CurrentJobNumber = Convert.ToInt32(dataGrid1[selectedRow, 0]);
+				MuxJobs.CurrentJobNumber = key;
 				// Clearing IsMuxed puts the edited job back in line for the next run.
 				MuxJobs.Job(key).IsMuxed = false;
 
@@ -752,7 +752,7 @@ namespace BravaVan
 			currentRow.MuxState = LocRM.GetString("MuxState2", new CultureInfo(Config.Culture));
 			MuxJobs.DataTables.AcceptChanges();
 
-			BraveRexMux.JobID = NextMuxJob();
+			BraveRexMux.JobID = nextMuxJob;
 			// Controls must not be touched from this thread. Everything that updates the grid and
 			// buttons runs from timer1_Elapsed.
 			Thread thdMux = new Thread(new ThreadStart(BraveRexMux.Mux));

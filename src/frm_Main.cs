@@ -843,7 +843,7 @@ namespace BravaVan
 			bool displayUpdateCtls = false;
 			
 			// Bind file data
-			if (cmb_ModeSelect.SelectedIndex != 2)
+			if (cmb_ModeSelect.SelectedIndex != (int)MuxModes.XML)
 			{
 				DS_MuxJobs.tbl_VideoFilesRow[] VidRows = (DS_MuxJobs.tbl_VideoFilesRow[])MuxJobs.DataTables.tbl_VideoFiles.Select(string.Format("JobID = {0}", JobNum));
 				for (int f = 0; f < VidRows.Length; f++) {
@@ -944,7 +944,7 @@ namespace BravaVan
 
 			// Default mode if none is set
 			if (JobRow.IsMuxModeNull()) {
-				JobRow.MuxMode = 0;
+				JobRow.MuxMode = (int)MuxModes.Standard;
 			}
 			// The combo index must be set before DataBindVTrack runs below, because that method
 			// picks XML or video rows from SelectedIndex. Combo item order and MuxModes values

@@ -593,9 +593,8 @@ namespace BravaVan
 				string msgText = LocRM.GetString("QuitAppConfirmMsg");
 				string caption = LocRM.GetString("QuitAppConfirmHead");
 
-				DialogResult result;
 				// Button2 makes Cancel the default, so pressing Enter does not quit.
-				result = MessageBox.Show(msgText, caption,
+				DialogResult result = MessageBox.Show(msgText, caption,
 					MessageBoxButtons.OKCancel, MessageBoxIcon.Question, 
 					MessageBoxDefaultButton.Button2);
 				

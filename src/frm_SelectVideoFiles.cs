@@ -546,8 +546,7 @@ namespace BravaVan
 		private void dataGrid1_MouseDown(object sender, System.Windows.Forms.MouseEventArgs e)
 		{
 			DataGrid dg = (DataGrid)sender;
-			DataGrid.HitTestInfo myHitTest;
-			myHitTest = dg.HitTest(e.X,e.Y);
+			DataGrid.HitTestInfo myHitTest = dg.HitTest(e.X,e.Y);
 		
 			DataGridTextBoxColumn fileNameColumn = (DataGridTextBoxColumn) dataGrid1.TableStyles[0].GridColumnStyles[0];
 
