@@ -531,10 +531,10 @@ namespace BravaVan
 				int numberOfCols = dataGrid1.TableStyles[0].GridColumnStyles.Count;
 				for (int i = 0; i < numberOfCols; i++)
 				{
-					object t = dataGrid1[from, i];
-					object f = dataGrid1[to, i];
-					dataGrid1[from, i] = f;
-					dataGrid1[to, i] =  t;
+					object fromValue = dataGrid1[from, i];
+					object toValue = dataGrid1[to, i];
+					dataGrid1[from, i] = toValue;
+					dataGrid1[to, i] =  fromValue;
 				}
 				dataGrid1.CurrentCell = new DataGridCell(from,0);
 				dataGrid1.CurrentCell = new DataGridCell(to,0);
